@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using CloudToolkitN6.auto;
-using CloudToolkitN6.n6;
 using ImIRC;
 using System.Windows.Forms;
 using System.Net.Sockets;
