@@ -84,21 +84,29 @@ namespace ImIRC
 
             while (true)
             {
-                // ReadLine blocks until a line arrives and returns null once the server closes the
-                // stream.
-                while ((dati = sr.ReadLine()) != null)
+                try
                 {
-                    // This runs on the listener thread, so the handlers only queue lines in log;
-                    // timer1 shows them later on the UI thread.
-                    im.On_RawMessage(dati);
-
-                    if (dati.EndsWith("JOIN :" + chan))
+                    // ReadLine blocks until a line arrives and returns null once the server closes the
+                    // stream.
+                    while ((dati = sr.ReadLine()) != null)
                     {
-                        im.On_Join(nicks(dati));
+                        // This runs on the listener thread, so the handlers only queue lines in log;
+                        // timer1 shows them later on the UI thread.
+                        im.On_RawMessage(dati);
+
+                        if (dati.EndsWith("JOIN :" + chan))
+                        {
+                            im.On_Join(nicks(dati));
+                        }
+
+
+
                     }
-
-
-
+                }
+                catch (IOException)
+                {
+                    // The connection was closed under the blocked read (Chat_FormClosing): the loop ends.
+                    return;
                 }
 
 

@@ -140,6 +140,14 @@ namespace ImIRC.Tests
             return reader.ReadLine();
         }
 
+        public string[] ReadLines(int count)
+        {
+            string[] lines = new string[count];
+            for (int i = 0; i < count; i++)
+                lines[i] = reader.ReadLine();
+            return lines;
+        }
+
         public void Send(string line)
         {
             writer.WriteLine(line);
