@@ -53,6 +53,7 @@ namespace ImIRC
             ChatBoard.Select(0, ChatBoard.Lines[0].Length);
             ChatBoard.SelectionColor = Color.Red;
             ChatBoard.DeselectAll();
+            textBox1.Show();
             // Connecting and reading both block, so they run on their own thread.
             thr.Start();
 
@@ -160,8 +161,13 @@ namespace ImIRC
 
         public void idle()
         {
-            sw.WriteLine("PONG :" + chan);
-            Thread.Sleep(20000);
+            // Keeps the connection alive until Chat_FormClosing aborts this thread.
+            while (true)
+            {
+                sw.WriteLine("PONG :" + chan);
+                sw.Flush();
+                Thread.Sleep(20000);
+            }
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -1,6 +1,10 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using CloudToolkitN6;
 using Xunit;
 
@@ -30,6 +34,65 @@ namespace ImIRC.Tests
             return Tuple.Create(chat, server.ReadLines(4));
         }
 
+        static void PressEnter(Chat chat, string text)
+        {
+            TextBox box = (TextBox)MainWindow.Find(chat, "textBox1");
+            Assert.True(box.Visible, "the message box is hidden");
+            box.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { new KeyEventArgs(Keys.Return) });
+            Assert.Equal("", box.Text);
+        }
+
+        [Fact]
+        public void SelectServerRegistersJoinsAndShowsTheConnectingLineInRed()
+        {
+            Tuple<Chat, string[]> opened = Connect();
+            Assert.Equal(new[] { "PING :localhost", "USER ImIRC 0 * : IRCBot", "NICK ImIRC", "JOIN #lobby" }, opened.Item2);
+            Assert.False(main.Find("cloudGroup1").Visible);
+            RichTextBox board = (RichTextBox)MainWindow.Find(opened.Item1, "ChatBoard");
+            Assert.Equal("--> Connecting on: localhost:" + server.Port, board.Lines[0]);
+            board.Select(0, 3);
+            Assert.Equal(Color.Red, board.SelectionColor);
+        }
+
+        [Fact]
+        public void SelectServerWithNothingSelectedOpensNoChat()
+        {
+            MainWindow.Click(main.Find("cloudDesktopButton1"));
+            Assert.Empty(main.Form.MdiChildren);
+            Assert.True(main.Find("cloudGroup1").Visible);
+        }
+
+        [Fact]
+        public void ServerLinesAppearOnTheBoardWithTheSendersNick()
+        {
+            RichTextBox board = (RichTextBox)MainWindow.Find(Connect().Item1, "ChatBoard");
+            server.Send(":alice!a@example PRIVMSG #lobby :hello there");
+            server.Send(":irc.example 372 ImIRC :- welcome");
+            Assert.True(MainWindow.WaitFor(() => board.Text.Contains("<alice> :hello there \n<> :- welcome \n")), board.Text);
+        }
+
+        [Fact]
+        public void EnterSendsToTheChannelAndJoinTestMovesLaterMessagesThere()
+        {
+            Chat chat = Connect().Item1;
+            PressEnter(chat, "hi all");
+            Assert.Equal(new[] { "PONG :#lobby", "PRIVMSG #lobby :hi all" }, server.ReadLines(2));
+            Assert.Contains("<ImIRC> hi all\n", ((RichTextBox)MainWindow.Find(chat, "ChatBoard")).Text);
+            MainWindow.Click(main.Find("cloudStartMenuButton1"));
+            PressEnter(chat, "bye");
+            Assert.Equal(new[] { "JOIN  #test", "PRIVMSG  #test :bye" }, server.ReadLines(2));
+        }
+
+        [Fact]
+        public void TheKeepAliveIsSentAgainEveryTwentySeconds()
+        {
+            Connect();
+            Stopwatch watch = Stopwatch.StartNew();
+            Assert.Equal(new[] { "PONG :#lobby", "PONG :#lobby" }, server.ReadLines(2));
+            Assert.InRange(watch.ElapsedMilliseconds, 19000, 25000);
+        }
+
         [Fact]
         public void ClosingTheChatDisconnectsShowsTheServerListAndAllowsANewChat()
         {
@@ -52,6 +115,9 @@ namespace ImIRC.Tests
                 Task listen = Task.Run(() => chat.Listen());
                 server.Accept();
                 Assert.Equal("JOIN #lobby", server.ReadLines(4)[3]);
+                // Once a line has been taken in, the loop waits in the next read.
+                server.Send(":alice!a@example PRIVMSG #lobby :hi");
+                Assert.True(MainWindow.WaitFor(() => chat.log.Count == 1));
                 Chat.irc.Close();
                 Assert.True(MainWindow.WaitFor(() => listen.IsCompleted), "Listen did not end");
                 Chat.thrs.Abort();
@@ -65,6 +131,7 @@ namespace ImIRC.Tests
                 chat.Close();
             main.Dispose();
             server.Dispose();
+            Chat.chan = "#lobby";
         }
     }
 }

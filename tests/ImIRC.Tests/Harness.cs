@@ -130,7 +130,8 @@ namespace ImIRC.Tests
             Task<TcpClient> pending = listener.AcceptTcpClientAsync();
             Assert.True(MainWindow.WaitFor(() => pending.IsCompleted), "the client did not connect");
             client = pending.Result;
-            client.ReceiveTimeout = 10000;
+            // The keep-alive comes every 20 seconds.
+            client.ReceiveTimeout = 30000;
             reader = new StreamReader(client.GetStream());
             writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
         }
