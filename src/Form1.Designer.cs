@@ -27,10 +27,13 @@ namespace ImIRC
             this.serverlist = new CloudToolkitN6.CloudListBox();
             this.cloudDesktopButton1 = new CloudToolkitN6.CloudDesktopButton();
             this.cloudStartMenuButton2 = new CloudToolkitN6.Windows.Vista.CloudStartMenuButton();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.imIRCOptionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cloudStartMenu1.SuspendLayout();
             this.cloudGroup1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.imIRC_Panel1.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // cloudStartMenu1
@@ -248,6 +251,23 @@ namespace ImIRC
             this.cloudStartMenuButton2.TextDistanceFromBorder = 5;
             this.cloudStartMenuButton2.TextIconRelation = default(CloudToolkitN6.Windows.Vista.CloudStartMenuButton.TextIconRelation_Enum);
             // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.imIRCOptionToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(847, 24);
+            this.menuStrip1.TabIndex = 9;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // imIRCOptionToolStripMenuItem
+            // 
+            this.imIRCOptionToolStripMenuItem.Name = "imIRCOptionToolStripMenuItem";
+            this.imIRCOptionToolStripMenuItem.Size = new System.Drawing.Size(93, 20);
+            this.imIRCOptionToolStripMenuItem.Text = "ImIRC Option";
+            this.imIRCOptionToolStripMenuItem.Click += new System.EventHandler(this.imIRCOptionToolStripMenuItem_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -255,7 +275,9 @@ namespace ImIRC
             this.ClientSize = new System.Drawing.Size(847, 652);
             this.Controls.Add(this.cloudGroup1);
             this.Controls.Add(this.cloudStartMenu1);
+            this.Controls.Add(this.menuStrip1);
             this.IsMdiContainer = true;
+            this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ImIRC";
@@ -266,7 +288,10 @@ namespace ImIRC
             this.cloudGroup1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.imIRC_Panel1.ResumeLayout(false);
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         private CloudToolkitN6.Windows.Vista.CloudStartMenu cloudStartMenu1;
@@ -280,5 +305,7 @@ namespace ImIRC
         private CloudToolkitN6.CloudLabel cloudLabel2;
         private System.Windows.Forms.PictureBox pictureBox1;
         private CloudToolkitN6.Windows.Vista.CloudStartMenuButton cloudStartMenuButton2;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem imIRCOptionToolStripMenuItem;
     }
 }

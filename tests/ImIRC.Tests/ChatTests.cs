@@ -93,6 +93,43 @@ namespace ImIRC.Tests
             Assert.InRange(watch.ElapsedMilliseconds, 19000, 25000);
         }
 
+        /// <summary>
+        /// Opens ImIRC Option from Form1's menu; edit fills its text boxes, then OK is pressed or,
+        /// without ok, the dialog is closed. Returns the nickname and channel that it showed.
+        /// </summary>
+        string[] Options(string nick, string chan, bool ok)
+        {
+            string[] shown = null;
+            ImIRC.Other.ImIRC_Option dialog = null;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                MainWindow.Answer(ref dialog, timer, f =>
+                {
+                    TextBox textNick = (TextBox)MainWindow.Find(f, "textNick"), textChan = (TextBox)MainWindow.Find(f, "textChan");
+                    shown = new[] { textNick.Text, textChan.Text };
+                    textNick.Text = nick;
+                    textChan.Text = chan;
+                    if (ok)
+                        MainWindow.ClickOk(f);
+                    else
+                        f.Close();
+                });
+            };
+            timer.Start();
+            ((ToolStripMenuItem)main.Form.MainMenuStrip.Items["imIRCOptionToolStripMenuItem"]).PerformClick();
+            Assert.NotNull(dialog);
+            return shown;
+        }
+
+        [Fact]
+        public void OptionOkSetsTheNicknameAndChannelOfTheNextChatAndClosingLeavesThem()
+        {
+            Assert.Equal(new[] { "ImIRC", "#lobby" }, Options("ignored", "#ignored", false));
+            Assert.Equal(new[] { "ImIRC", "#lobby" }, Options("tester", "#other", true));
+            Assert.Equal(new[] { "USER tester 0 * : IRCBot", "NICK tester", "JOIN #other" }, Connect().Item2.Skip(1));
+        }
+
         [Fact]
         public void ClosingTheChatDisconnectsShowsTheServerListAndAllowsANewChat()
         {
@@ -132,6 +169,7 @@ namespace ImIRC.Tests
             main.Dispose();
             server.Dispose();
             Chat.chan = "#lobby";
+            Chat.NickBot = "ImIRC";
         }
     }
 }

@@ -29,7 +29,7 @@ namespace ImIRC.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(ListPath));
             File.WriteAllLines(ListPath, serverlist);
             Timer closer = new Timer { Interval = 50 };
-            closer.Tick += delegate { ClickOk(ref AboutBox, closer); };
+            closer.Tick += delegate { Answer(ref AboutBox, closer, ClickOk); };
             closer.Start();
             Form = new Form1();
             Form.Show();
@@ -37,9 +37,9 @@ namespace ImIRC.Tests
         }
 
         /// <summary>
-        /// Once a form of type T is open, keeps it in found and presses its OK button.
+        /// Once a form of type T is open, keeps it in found and answers it.
         /// </summary>
-        public static void ClickOk<T>(ref T found, Timer timer, Action<T> fill = null) where T : Form
+        public static void Answer<T>(ref T found, Timer timer, Action<T> answer) where T : Form
         {
             foreach (Form f in Application.OpenForms)
             {
@@ -47,11 +47,15 @@ namespace ImIRC.Tests
                 {
                     timer.Stop();
                     found = (T)f;
-                    fill?.Invoke(found);
-                    ((Button)Find(f, "buttonOK")).PerformClick();
+                    answer(found);
                     return;
                 }
             }
+        }
+
+        public static void ClickOk(Form f)
+        {
+            ((Button)Find(f, "buttonOK")).PerformClick();
         }
 
         public static Control Find(Control root, string name)
