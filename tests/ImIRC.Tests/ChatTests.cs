@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using CloudToolkitN6;
 using Xunit;
@@ -31,7 +30,11 @@ namespace ImIRC.Tests
             MainWindow.Click(main.Find("cloudDesktopButton1"));
             Chat chat = main.Form.MdiChildren.OfType<Chat>().Single(c => !c.IsDisposed);
             server.Accept();
-            return Tuple.Create(chat, server.ReadLines(4));
+            string[] sent = server.ReadLines(4);
+            // Once a line has been taken in, the chat waits in its next read.
+            server.Send(":irc.example 001 ImIRC :Welcome");
+            Assert.True(MainWindow.WaitFor(() => chat.log.Count == 1));
+            return Tuple.Create(chat, sent);
         }
 
         static void PressEnter(Chat chat, string text)
@@ -94,8 +97,8 @@ namespace ImIRC.Tests
         }
 
         /// <summary>
-        /// Opens ImIRC Option from Form1's menu; edit fills its text boxes, then OK is pressed or,
-        /// without ok, the dialog is closed. Returns the nickname and channel that it showed.
+        /// Opens ImIRC Option from Form1's menu, types nick and chan into it, then presses OK or,
+        /// when ok is false, closes it. Returns the nickname and channel that it showed.
         /// </summary>
         string[] Options(string nick, string chan, bool ok)
         {
@@ -148,17 +151,29 @@ namespace ImIRC.Tests
             Chat.porta = server.Port;
             using (Chat chat = new Chat())
             {
-                // The test host swallows what a thread leaves unhandled, so Listen runs in a task.
-                Task listen = Task.Run(() => chat.Listen());
+                // The test host swallows what a thread leaves unhandled, so this thread keeps it.
+                Exception failure = null;
+                System.Threading.Thread listen = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        chat.Listen();
+                    }
+                    catch (Exception e)
+                    {
+                        failure = e;
+                    }
+                });
+                listen.Start();
                 server.Accept();
                 Assert.Equal("JOIN #lobby", server.ReadLines(4)[3]);
                 // Once a line has been taken in, the loop waits in the next read.
                 server.Send(":alice!a@example PRIVMSG #lobby :hi");
                 Assert.True(MainWindow.WaitFor(() => chat.log.Count == 1));
                 Chat.irc.Close();
-                Assert.True(MainWindow.WaitFor(() => listen.IsCompleted), "Listen did not end");
+                Assert.True(listen.Join(10000), "Listen did not end");
                 Chat.thrs.Abort();
-                Assert.Null(listen.Exception);
+                Assert.Null(failure);
             }
         }
 
