@@ -66,7 +66,16 @@ namespace ImIRC
             im.OnJoin += new ImIRC.Module.ImIRC.JoinHandles(im_OnJoin);
             im.OnRaw += new ImIRC.Module.ImIRC.RawHandles(im_OnRaw);
             irc = new TcpClient();
-            irc.Connect(server, porta);
+            try
+            {
+                irc.Connect(server, porta);
+            }
+            catch (SocketException e)
+            {
+                // The server cannot be reached: the user is told and nothing more is sent.
+                MessageBox.Show(e.Message);
+                return;
+            }
             NetworkStream stream = irc.GetStream();
             sr = new StreamReader(stream);
             sw = new StreamWriter(stream);
@@ -95,6 +104,13 @@ namespace ImIRC
                         // timer1 shows them later on the UI thread.
                         im.On_RawMessage(dati);
 
+                        // The server drops a client that does not answer its PING with the same text.
+                        if (dati.StartsWith("PING "))
+                        {
+                            sw.WriteLine("PONG " + dati.Substring(5));
+                            sw.Flush();
+                        }
+
                         if (dati.EndsWith("JOIN :" + chan))
                         {
                             im.On_Join(nicks(dati));
@@ -103,6 +119,8 @@ namespace ImIRC
 
 
                     }
+                    // The server closed the connection: the loop ends.
+                    return;
                 }
                 catch (IOException)
                 {
@@ -141,17 +159,18 @@ namespace ImIRC
 
         private void Chat_FormClosing(object sender, FormClosingEventArgs e)
         {
-            sw.Close();
-            sr.Close();
-            irc.Close();
-            sw.Dispose();
-            sr.Dispose();
+            // The streams and the idle thread are null while no connection has been made yet.
+            sw?.Close();
+            sr?.Close();
+            irc?.Close();
+            sw?.Dispose();
+            sr?.Dispose();
             thr.Abort();
-            thrs.Abort();
+            thrs?.Abort();
             base.Dispose();
 
 
-            Form.ActiveForm.Controls[0].Show();
+            Application.OpenForms["Form1"].Controls[0].Show();
         }
 
         private void Chat_Load(object sender, EventArgs e)
@@ -161,11 +180,20 @@ namespace ImIRC
 
         public void idle()
         {
-            // Keeps the connection alive until Chat_FormClosing aborts this thread.
+            // Keeps the connection alive until Chat_FormClosing aborts this thread or the server closes
+            // it.
             while (true)
             {
-                sw.WriteLine("PONG :" + chan);
-                sw.Flush();
+                try
+                {
+                    sw.WriteLine("PONG :" + chan);
+                    sw.Flush();
+                }
+                catch (IOException)
+                {
+                    // The server closed the connection, so nothing can keep it alive.
+                    return;
+                }
                 Thread.Sleep(20000);
             }
         }

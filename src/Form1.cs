@@ -41,6 +41,10 @@ namespace ImIRC
             catch
             {
             }
+            finally
+            {
+                objreader.Close();
+            }
         }
 #endregion
 
@@ -62,14 +66,16 @@ namespace ImIRC
             string server_and_port = serverlist.SelectedItem.ToString();
 
             string[] nome = server_and_port.Split(':');
+            // A blank line or an entry without ":port" names no server to connect to.
+            if (nome.Length < 2)
+                return;
             // Chat reads the static server and port when it loads, so they must be set before the
             // form is created.
             Chat.server = nome[0]; ;
 
-            // Only the text before the first '-' is the port, e.g. "host:6667-6669" gives 6667; a
-            // value above 32767 overflows ToInt16.
+            // Only the text before the first '-' is the port, e.g. "host:6667-6669" gives 6667.
             String[] parte = nome[1].Split('-');
-            Chat.porta = Convert.ToInt16(parte[0]);
+            Chat.porta = Convert.ToUInt16(parte[0]);
             Form from_chat = new Chat();
             from_chat.MdiParent = this;
             from_chat.Show();

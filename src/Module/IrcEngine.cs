@@ -31,6 +31,8 @@ namespace ImIRC.Module
             // thread free.
             Thread t = new Thread(new ThreadStart(Listen));
             t.Name = "Listen";
+            // A background thread ends with the program instead of keeping it running.
+            t.IsBackground = true;
             t.Start();
         }
         public void Listen()
@@ -43,7 +45,15 @@ namespace ImIRC.Module
             //EVENTS END
 
             TcpClient tcp = new TcpClient();
-            tcp.Connect(server, porta);
+            try
+            {
+                tcp.Connect(server, porta);
+            }
+            catch (SocketException e)
+            {
+                MessageBox.Show(e.Message);
+                return;
+            }
             NetworkStream ns = tcp.GetStream();
             sr = new StreamReader(ns);
             sw = new StreamWriter(ns);
@@ -65,10 +75,15 @@ namespace ImIRC.Module
             {
 
 
-                // ReadLine returns null once the server closes the stream, and the outer loop then
-                // keeps spinning.
+                // ReadLine returns null once the server closes the stream.
                 while ((dati = sr.ReadLine()) != null)
                 {
+                    // The server drops a client that does not answer its PING with the same text.
+                    if (dati.StartsWith("PING "))
+                    {
+                        sw.WriteLine("PONG " + dati.Substring(5));
+                        sw.Flush();
+                    }
                    
                     // A join line looks like ":nick!user@host JOIN :#channel", so the nick is cut
                     // from its prefix.
@@ -80,6 +95,8 @@ namespace ImIRC.Module
                     }
 
                 }
+                // The server closed the connection: the loop ends.
+                return;
 
 
             }

@@ -22,14 +22,14 @@ namespace ImIRC.Other
         {
             Graphics g = e.Graphics;
 
-            // Both points lie at half the width, so the colour changes only with height. The brush
-            // is never disposed.
+            // Both points lie at half the width, so the colour changes only with height.
             Brush sfuma = new LinearGradientBrush(new Point(this.Width / 2, 0), new Point(this.Width / 2, this.Height),
           sfumatura1, sfumatura2);
 
             // Fills the whole client area, replacing the panel's normal background each time it
             // paints.
             g.FillRectangle(sfuma, this.ClientRectangle);
+            sfuma.Dispose();
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -13,11 +13,13 @@ namespace ImIRC.Tests
     {
         readonly FakeServer server = new FakeServer();
         readonly MainWindow main;
+        Exception failure;
 
         public ChatTests()
         {
-            // Form1 connects to the port before the '-'.
-            main = new MainWindow("localhost:" + server.Port + "-" + (server.Port + 2));
+            // Form1 connects to the port before the '-'; a blank line and a host without a port
+            // follow.
+            main = new MainWindow("localhost:" + server.Port + "-" + (server.Port + 2), "", "localhost");
         }
 
         /// <summary>
@@ -59,10 +61,33 @@ namespace ImIRC.Tests
         }
 
         [Fact]
-        public void SelectServerWithNothingSelectedOpensNoChat()
+        public void SelectServerWithNothingSelectedOrWithoutAPortOpensNoChat()
         {
             MainWindow.Click(main.Find("cloudDesktopButton1"));
+            for (int i = 1; i <= 2; i++)
+            {
+                ((CloudListBox)main.Find("serverlist")).SelectedIndex = i;
+                MainWindow.Click(main.Find("cloudDesktopButton1"));
+            }
             Assert.Empty(main.Form.MdiChildren);
+            Assert.True(main.Find("cloudGroup1").Visible);
+        }
+
+        [Fact]
+        public void AServerThatRefusesIsReportedAndTheChatClosesWithoutAConnection()
+        {
+            // As when the program has just started, no connection has been made.
+            Chat.sw = null;
+            Chat.sr = null;
+            Chat.thrs = null;
+            server.Dispose();
+            ((CloudListBox)main.Find("serverlist")).SelectedIndex = 0;
+            MainWindow.Click(main.Find("cloudDesktopButton1"));
+            Form report = null;
+            Assert.True(MainWindow.WaitFor(() => (report = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is Form1) && !(f is Chat))) != null), "the failure is not reported");
+            report.Invoke(new Action(report.Close));
+            Assert.True(Chat.thr.Join(10000));
+            main.Form.MdiChildren.OfType<Chat>().Single().Close();
             Assert.True(main.Find("cloudGroup1").Visible);
         }
 
@@ -85,6 +110,14 @@ namespace ImIRC.Tests
             MainWindow.Click(main.Find("cloudStartMenuButton1"));
             PressEnter(chat, "bye");
             Assert.Equal(new[] { "JOIN  #test", "PRIVMSG  #test :bye" }, server.ReadLines(2));
+        }
+
+        [Fact]
+        public void APingFromTheServerIsAnsweredWithItsText()
+        {
+            Connect();
+            server.Send("PING :irc.example");
+            Assert.Equal(new[] { "PONG :#lobby", "PONG :irc.example" }, server.ReadLines(2));
         }
 
         [Fact]
@@ -144,34 +177,60 @@ namespace ImIRC.Tests
             Assert.Equal("NICK ImIRC", Connect().Item2[2]);
         }
 
-        [Fact]
-        public void TheReadLoopEndsQuietlyWhenTheConnectionIsClosedUnderIt()
+        /// <summary>
+        /// Runs Listen, then what follows it, for the chat on a thread of its own that keeps in failure
+        /// what they throw, as the test host swallows what a thread leaves unhandled. Returns once the
+        /// chat has registered.
+        /// </summary>
+        System.Threading.Thread ListenOnItsOwnThread(Chat chat, Action then)
         {
             Chat.server = "localhost";
             Chat.porta = server.Port;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    chat.Listen();
+                    then();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            thread.Start();
+            server.Accept();
+            Assert.Equal("JOIN #lobby", server.ReadLines(4)[3]);
+            return thread;
+        }
+
+        [Fact]
+        public void TheReadLoopEndsQuietlyWhenTheConnectionIsClosedUnderIt()
+        {
             using (Chat chat = new Chat())
             {
-                // The test host swallows what a thread leaves unhandled, so this thread keeps it.
-                Exception failure = null;
-                System.Threading.Thread listen = new System.Threading.Thread(() =>
-                {
-                    try
-                    {
-                        chat.Listen();
-                    }
-                    catch (Exception e)
-                    {
-                        failure = e;
-                    }
-                });
-                listen.Start();
-                server.Accept();
-                Assert.Equal("JOIN #lobby", server.ReadLines(4)[3]);
+                System.Threading.Thread listen = ListenOnItsOwnThread(chat, delegate { });
                 // Once a line has been taken in, the loop waits in the next read.
                 server.Send(":alice!a@example PRIVMSG #lobby :hi");
                 Assert.True(MainWindow.WaitFor(() => chat.log.Count == 1));
                 Chat.irc.Close();
                 Assert.True(listen.Join(10000), "Listen did not end");
+                Chat.thrs.Abort();
+                Assert.Null(failure);
+            }
+        }
+
+        [Fact]
+        public void WhenTheServerClosesTheConnectionTheReadLoopAndTheKeepAliveEndQuietly()
+        {
+            using (Chat chat = new Chat())
+            {
+                // The keep-alive runs after Listen here, as it goes on once the connection is gone.
+                System.Threading.Thread listen = ListenOnItsOwnThread(chat, chat.idle);
+                server.Dispose();
+                // It finds the connection closed at its first or its second write.
+                Assert.True(listen.Join(45000), "Listen or the keep-alive did not end");
+                // Chat's own keep-alive, which would write to the next chat's stream.
                 Chat.thrs.Abort();
                 Assert.Null(failure);
             }

@@ -113,7 +113,6 @@ namespace ImIRC.Tests
 
         public FakeServer()
         {
-            // Form1 converts the port with Convert.ToInt16, so it stays below 32768.
             for (Port = 20000 + new Random().Next(10000); listener == null; Port++)
             {
                 try
