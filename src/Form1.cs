@@ -15,8 +15,6 @@ namespace ImIRC
 
         private void Form1_Load(object sender, EventArgs e)
         {
-
-            ImIRC.Module.ImIRC irc = new ImIRC.Module.ImIRC();
             cloudGroup1.Open();
             // Drops the blank placeholder item from the designer so only file entries remain.
             serverlist.Items.Clear();
@@ -52,7 +50,7 @@ namespace ImIRC
         {
             Form About = new About();
             About.ShowDialog();
-}
+        }
         private void imIRCOptionToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form f = new Other.ImIRC_Option();
@@ -71,7 +69,7 @@ namespace ImIRC
                 return;
             // Chat reads the static server and port when it loads, so they must be set before the
             // form is created.
-            Chat.server = nome[0]; ;
+            Chat.server = nome[0];
 
             // Only the text before the first '-' is the port, e.g. "host:6667-6669" gives 6667.
             String[] parte = nome[1].Split('-');
