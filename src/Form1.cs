@@ -74,9 +74,9 @@ namespace ImIRC
             // Only the text before the first '-' is the port, e.g. "host:6667-6669" gives 6667.
             String[] parte = nome[1].Split('-');
             Chat.porta = Convert.ToUInt16(parte[0]);
-            Form from_chat = new Chat();
-            from_chat.MdiParent = this;
-            from_chat.Show();
+            Form form_chat = new Chat();
+            form_chat.MdiParent = this;
+            form_chat.Show();
             cloudGroup1.Hide();
         }
 
