@@ -153,8 +153,7 @@ namespace ImIRC
         {
             // Takes the text between the leading ':' and the first '!', e.g. ":alice!u@h JOIN
             // :#lobby" gives "alice"; a line without '!' throws.
-            string nick = dati.Substring(1, dati.IndexOf("!") - 1);
-            return nick;
+            return dati.Substring(1, dati.IndexOf("!") - 1);
         }
 
         private void Chat_FormClosing(object sender, FormClosingEventArgs e)

@@ -116,9 +116,7 @@ namespace ImIRC.Module
         /// </summary>
         public string nicks(string dati)
         {
-            string nick;
-            nick = dati.Substring(1, dati.IndexOf("!") - 1);
-            return nick;
+            return dati.Substring(1, dati.IndexOf("!") - 1);
         }
        
         }

@@ -35,9 +35,7 @@ namespace ImIRC.Module
         {
             try
             {
-                string nick;
-                nick = dati.Substring(1, dati.IndexOf("!") - 1);
-                return nick;
+                return dati.Substring(1, dati.IndexOf("!") - 1);
             }
             catch
             {
